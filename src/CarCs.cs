@@ -7,7 +7,7 @@ public class CarCs : MonoBehaviour {
   public bool play = false;
 
   float MaximaDirecao = 40;
-  float FordaDeAceleracao = 10000;
+  float ForcaDeAceleracao = 10000;
   float BrakePower = 1e+38f;
 
   public float ForceNow;
@@ -67,7 +67,7 @@ public class CarCs : MonoBehaviour {
     if ( !play )
       return;
 
-    ForceNow = Input.GetAxis( "Vertical" ) * FordaDeAceleracao;
+    ForceNow = Input.GetAxis( "Vertical" ) * ForcaDeAceleracao;
     AngleNow = Input.GetAxis( "Horizontal" ) * MaximaDirecao;
     // Reads the torque left by the previous step, so it lags one physics step behind the Space
     // key.
